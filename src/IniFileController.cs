@@ -5,9 +5,9 @@ using System.Diagnostics;
 
 internal class IniFileController {
     public string FilePath;
-    public IniFileController(string t) {
-        FilePath = t;
+    public IniFileController(string filePath) {
+        FilePath = filePath;
         // Kept only because TRACE is defined; a null path logs as empty.
-        Trace.Write("IniFileController [IniFileController] : File Path : " + t);
+        Trace.Write("IniFileController [IniFileController] : File Path : " + filePath);
     }
 }

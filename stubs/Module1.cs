@@ -24,8 +24,8 @@ internal static class Module1
         Console.WriteLine("talledFolder");
     }
 
-    public static unsafe void tm(NativeBlock* b, NativeBlock* s)
+    public static unsafe void tm(NativeBlock* destination, NativeBlock* source)
     {
-        Buffer.MemoryCopy(s, b, sizeof(NativeBlock), sizeof(NativeBlock));
+        Buffer.MemoryCopy(source, destination, sizeof(NativeBlock), sizeof(NativeBlock));
     }
 }

@@ -16,7 +16,7 @@ namespace ManagedUi
         /// Matches the EventHandler signature so it can be subscribed to events; warns only while
         /// IsInitialized is false.
         /// </summary>
-        public static void WarnIfNotInitialized(object t, EventArgs x)
+        public static void WarnIfNotInitialized(object sender, EventArgs e)
         {
             if (!IsInitialized)
             {

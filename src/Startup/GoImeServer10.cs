@@ -6,9 +6,9 @@ using System;
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 36)]
 unsafe struct NativeBlock
 {
-    static public void CopyBlock(NativeBlock* b, NativeBlock* s)
+    static public void CopyBlock(NativeBlock* destination, NativeBlock* source)
     {
-        Module1.tm(b, s);
+        Module1.tm(destination, source);
     }
 }
 unsafe struct NativeHandle
