@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace GoingVCClassLibrary
 {
@@ -33,7 +32,7 @@ namespace GoingVCClassLibrary
             Module1.talledFolder();
         }
 
-        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             if (disposing)
             {
